@@ -1,0 +1,6 @@
+namespace WindowsRustServerCreator
+{
+    class Messages
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace WindowsRustServerCreator.Models
+{
+    public class CGenerate : GenerateBase
+    {
+        public string LevelUrl { get; set; }
+    }
+}
