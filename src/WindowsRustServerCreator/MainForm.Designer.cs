@@ -115,6 +115,8 @@ namespace WindowsRustServerCreator
             this.Controls.Add(this.MainTab);
             this.Name = "MainForm";
             this.Text = "WindowsRustServerCreator";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.MainTab.ResumeLayout(false);
             this.DefaultGenPage.ResumeLayout(false);
             this.CustomMapPage.ResumeLayout(false);
