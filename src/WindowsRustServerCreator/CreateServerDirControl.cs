@@ -74,7 +74,8 @@ namespace WindowsRustServerCreator
             }
             if (!Directory.Exists(serverDir))
             {
-                Directory.CreateDirectory(serverDir);
+                try { Directory.CreateDirectory(serverDir); }
+                catch { return false; }
             }
             string arguments = "+login anonymous +force_install_dir \"" + serverDir.Replace("\"", "") + "\" +app_update 258550 +quit";
             if (!ServerControllService.CreateServer(steamCmd, arguments))

@@ -32,10 +32,12 @@ namespace WindowsRustServerCreator.Tests
         [InlineData("", "dir", new[] { "SteamCMD実行ファイルを選択してください。" })]
         [InlineData("stub", "", new[] { "サーバの設置場所を選択してください。" })]
         [InlineData("missing", "dir", new[] { "SteamCMD.exeが見つかりません。", "サーバの構築に失敗しました。" })]
+        [InlineData("stub", "file", new[] { "サーバの構築に失敗しました。" })]
         public void CreateServerRefusesWithoutAUsableSteamCmdOrFolder(string steamCmd, string dir, string[] messages)
         {
             Set(screen, "CS_SteamCmdBox", steamCmd == "stub" ? SteamCmdStub() : steamCmd == "missing" ? Path.Combine(Root, "steamcmd.exe") : "");
-            Set(screen, "CS_ServerDirBox", dir == "dir" ? serverDir : "");
+            if (dir == "file") File.WriteAllText(serverDir, "");
+            Set(screen, "CS_ServerDirBox", dir == "" ? "" : serverDir);
 
             Assert.Equal(messages, Click(screen, "Generate_Click"));
             Assert.False(Directory.Exists(serverDir));
