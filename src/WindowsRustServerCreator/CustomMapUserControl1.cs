@@ -333,7 +333,7 @@ namespace WindowsRustServerCreator
             /*
              * this:ヘッダ画像
              */
-            cGen.HeaderImg = C_HeaderBox.Text;
+            cGen.HeaderImg = string.IsNullOrEmpty(C_HeaderBox.Text) ? string.Empty : " +server.headerimage \"" + C_HeaderBox.Text + "\"";
 
 
             /*
@@ -414,8 +414,9 @@ namespace WindowsRustServerCreator
             CGenerate cGen = new CGenerate();
             #endregion
 
-            cGen = System.Text.Json.JsonSerializer.Deserialize<CGenerate>(data);
-            if(cGen.Pflag != 2)
+            try { cGen = System.Text.Json.JsonSerializer.Deserialize<CGenerate>(data); }
+            catch(System.Text.Json.JsonException) { }
+            if(cGen?.Pflag != 2)
             {
                 MessageBox.Show("CUSTOM MAP用に作られたプリセットではありません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -459,9 +460,9 @@ namespace WindowsRustServerCreator
             "",
 
             /*
-             * "C:\steamcmd\steamcmd.exe" +login anonymous +force_install_dir C:\rustserver\ +app_update 258550 -beta prerelease -validate +quit
+             * "C:\steamcmd\steamcmd.exe" +login anonymous +force_install_dir "C:\rustserver\" +app_update 258550 -beta prerelease -validate +quit
              */
-            new StringUtil().StrCat(cGen.SteamCmd, "+login anonymous +force_install_dir", cGen.ServerDir, "+app_update 258550", cGen.Branch, " +quit"),
+            new StringUtil().StrCat("\"" + cGen.SteamCmd + "\"", "+login anonymous +force_install_dir", "\"" + cGen.ServerDir + "\"", "+app_update 258550", cGen.Branch, " +quit"),
 
             "",
 
@@ -812,7 +813,7 @@ namespace WindowsRustServerCreator
             // C_HeaderDialog
             // 
             C_HeaderDialog.FileName = "Header.png";
-            C_HeaderDialog.Filter = "(*.*)|*.*|(*.MAP)|*.map";
+            C_HeaderDialog.Filter = "(*.*)|*.*|PNG(*.png)|*.png|JPEG(*.jpg, *.jpeg, *.jpe)|*.jpg;*.jpeg;*.jpe|BMP(*.bmp)|*.bmp";
             C_HeaderDialog.FilterIndex = 2;
             // 
             // C_MaxPlayerBox

@@ -22,7 +22,7 @@ namespace WindowsRustServerCreator.Tests
         public void GenerateWritesTheBatchFromTheFields()
         {
             Set(screen, "C_BatNameBox", "custom");
-            Set(screen, "C_SteamCmdBox", "D:\\steamcmd.exe");
+            Set(screen, "C_SteamCmdBox", "D:\\Steam CMD\\steamcmd.exe");
             Set(screen, "C_BranchCombo", "PreRelease");
             Set(screen, "C_RconWebCombo", "0 (Others)");
             Set(screen, "C_MaxPlayerBox", "10");
@@ -32,10 +32,10 @@ namespace WindowsRustServerCreator.Tests
             Assert.Equal(new[] { "ファイル生成に成功しました。" }, Click(screen, "Generate_Click"));
 
             string[] lines = File.ReadAllLines(serverDir + "\\custom.bat", Encoding.GetEncoding("Shift_JIS"));
-            Assert.Equal("D:\\steamcmd.exe +login anonymous +force_install_dir " + serverDir
-                + " +app_update 258550  -beta prerelease  +quit", lines[5]);
+            Assert.Equal("\"D:\\Steam CMD\\steamcmd.exe\" +login anonymous +force_install_dir \"" + serverDir
+                + "\" +app_update 258550  -beta prerelease  +quit", lines[5]);
             Assert.Equal("RustDedicated.exe -batchmode  +server.levelurl \"https://maps.example/island.map\"  +server.maxplayers 10"
-                + "  +server.port 28015  +rcon.port 28016  +rcon.password \"secret\"  +rcon.web 0  C:\\IMG\\banner.png"
+                + "  +server.port 28015  +rcon.port 28016  +rcon.password \"secret\"  +rcon.web 0   +server.headerimage \"C:\\IMG\\banner.png\""
                 + "  +server.hostname \"MyServer1\"   +server.identity \"MyServer1\" ", lines[7]);
         }
 

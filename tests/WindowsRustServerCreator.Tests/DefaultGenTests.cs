@@ -27,15 +27,16 @@ namespace WindowsRustServerCreator.Tests
             Set(screen, "D_PortBox", "28100");
             Set(screen, "D_RconPasswdBox", "secret");
             Set(screen, "D_SeedBox", "1234");
+            Set(screen, "D_HeaderBox", "C:\\IMG\\banner.png");
 
             Assert.Equal(new[] { "ファイル生成に成功しました。" }, Click(screen, "Generate_Click"));
 
             string[] lines = File.ReadAllLines(serverDir + "\\start.cmd", Encoding.GetEncoding("Shift_JIS"));
-            Assert.Equal("C:\\steamcmd\\steamcmd.exe +login anonymous +force_install_dir " + serverDir
-                + " +app_update 258550  -beta staging  +quit", lines[5]);
+            Assert.Equal("\"C:\\steamcmd\\steamcmd.exe\" +login anonymous +force_install_dir \"" + serverDir
+                + "\" +app_update 258550  -beta staging  +quit", lines[5]);
             Assert.Equal("RustDedicated.exe -batchmode  +server.seed 1234  +server.level \"Procedural Map\"  +server.worldsize 3000  "
-                + " +server.maxplayers 50  +server.port 28100  +rcon.port 28016  +rcon.password \"secret\"  +rcon.web 1    "
-                + "+server.hostname \"錆サーバー\"   +server.identity \"MyServer1\" ", lines[7]);
+                + " +server.maxplayers 50  +server.port 28100  +rcon.port 28016  +rcon.password \"secret\"  +rcon.web 1   "
+                + "+server.headerimage \"C:\\IMG\\banner.png\"  +server.hostname \"錆サーバー\"   +server.identity \"MyServer1\" ", lines[7]);
             Assert.Equal("goto start", lines[9]);
         }
 

@@ -411,7 +411,7 @@ namespace WindowsRustServerCreator
                 dGen.Size = $" +server.worldsize {Convert.ToInt32(this.D_SizeBox.Text)}";
             }
 
-            dGen.HeaderImg = this.D_HeaderBox.Text;
+            dGen.HeaderImg = String.IsNullOrEmpty(this.D_HeaderBox.Text) ? String.Empty : " +server.headerimage \"" + this.D_HeaderBox.Text + "\"";
 
             if (String.IsNullOrEmpty(this.D_MaxPlayerBox.Text))
             {
@@ -488,8 +488,10 @@ namespace WindowsRustServerCreator
                 reader += readline[i];
             }
             //逆シリアライズして吸い上げる
-            var dGenRead = System.Text.Json.JsonSerializer.Deserialize<DGenerate>(reader);
-            if(dGenRead.Pflag != 1)
+            DGenerate dGenRead = null;
+            try { dGenRead = System.Text.Json.JsonSerializer.Deserialize<DGenerate>(reader); }
+            catch (System.Text.Json.JsonException) { }
+            if(dGenRead?.Pflag != 1)
             {
                 MessageBox.Show("DEFAULT GEN用に作られたプリセットではありません。", "エラー", MessageBoxButtons.OK,
                     MessageBoxIcon.Hand);
@@ -544,9 +546,9 @@ namespace WindowsRustServerCreator
                 ":start",
                 "",
                 new StringUtil().StrCat(
-                        dGen.SteamCmd
+                        "\"" + dGen.SteamCmd + "\""
                         , "+login anonymous +force_install_dir"
-                        , dGen.ServerDir
+                        , "\"" + dGen.ServerDir + "\""
                         , "+app_update 258550"
                         , dGen.Branch
                         , " +quit")
