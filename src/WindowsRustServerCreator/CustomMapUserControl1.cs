@@ -462,7 +462,7 @@ namespace WindowsRustServerCreator
             /*
              * "C:\steamcmd\steamcmd.exe" +login anonymous +force_install_dir "C:\rustserver\" +app_update 258550 -beta prerelease -validate +quit
              */
-            new StringUtil().StrCat("\"" + cGen.SteamCmd + "\"", "+login anonymous +force_install_dir", "\"" + cGen.ServerDir + "\"", "+app_update 258550", cGen.Branch, " +quit"),
+            new StringUtil().StrCat("\"" + cGen.SteamCmd.Replace("\"", "") + "\"", "+login anonymous +force_install_dir", "\"" + cGen.ServerDir.Replace("\"", "") + "\"", "+app_update 258550", cGen.Branch, " +quit"),
 
             "",
 

@@ -546,9 +546,9 @@ namespace WindowsRustServerCreator
                 ":start",
                 "",
                 new StringUtil().StrCat(
-                        "\"" + dGen.SteamCmd + "\""
+                        "\"" + dGen.SteamCmd.Replace("\"", "") + "\""
                         , "+login anonymous +force_install_dir"
-                        , "\"" + dGen.ServerDir + "\""
+                        , "\"" + dGen.ServerDir.Replace("\"", "") + "\""
                         , "+app_update 258550"
                         , dGen.Branch
                         , " +quit")
