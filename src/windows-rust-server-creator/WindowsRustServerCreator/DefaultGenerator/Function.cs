@@ -269,7 +269,7 @@ namespace WindowsRustServerCreator
             if (!flag)
             {
                 MessageBox.Show("ファイルの生成に失敗しました。", "エラー", MessageBoxButtons.OK,
-                    MessageBoxIcon.Hand);
+                    MessageBoxIcon.Error);
                 return false;
             }
 
@@ -301,7 +301,7 @@ namespace WindowsRustServerCreator
                 if (!RegexUtil.RegexFileName(this.D_BatNameBox.Text))
                 {
                     MessageBox.Show("ファイル名に使用できない文字が含まれています。(場所:BAT NAME)", "エラー", MessageBoxButtons.OK,
-                        MessageBoxIcon.Hand);
+                        MessageBoxIcon.Error);
                     return (false, null);
                 }
                 dGen.BatName = this.D_BatNameBox.Text + this.D_BatNameCombo.Text;
@@ -346,7 +346,7 @@ namespace WindowsRustServerCreator
                 {
                     MessageBox.Show("有効な数値で入力してください。(場所: PORT)",
                         "エラー", MessageBoxButtons.OK,
-                        MessageBoxIcon.Hand);
+                        MessageBoxIcon.Error);
                     return (false, null);
                 }
                 dGen.Port = " +server.port " + this.D_PortBox.Text;
@@ -362,7 +362,7 @@ namespace WindowsRustServerCreator
                 {
                     MessageBox.Show("有効な数値で入力してください。(場所: RCON PORT)",
                         "エラー", MessageBoxButtons.OK,
-                        MessageBoxIcon.Hand);
+                        MessageBoxIcon.Error);
                     return (false, null);
                 }
                 dGen.RconPort = " +rcon.port " + this.D_RconPortBox.Text;
@@ -388,7 +388,7 @@ namespace WindowsRustServerCreator
                 {
                     MessageBox.Show("有効な数値で入力してください。(場所: SEED)",
                         "エラー", MessageBoxButtons.OK,
-                        MessageBoxIcon.Hand);
+                        MessageBoxIcon.Error);
                     return (false, null);
                 }
                 dGen.Seed = " +server.seed " + this.D_SeedBox.Text;
@@ -405,7 +405,7 @@ namespace WindowsRustServerCreator
                 {
                     MessageBox.Show("有効な数値で入力してください。(場所: SIZE)",
                         "エラー", MessageBoxButtons.OK,
-                        MessageBoxIcon.Hand);
+                        MessageBoxIcon.Error);
                     return (false, null);
                 }
                 dGen.Size = $" +server.worldsize {Convert.ToInt32(this.D_SizeBox.Text)}";
@@ -423,7 +423,7 @@ namespace WindowsRustServerCreator
                 {
                     MessageBox.Show("有効な数値で入力してください。(場所: MAX PLAYERS)",
                         "エラー", MessageBoxButtons.OK,
-                        MessageBoxIcon.Hand);
+                        MessageBoxIcon.Error);
                     return (false, null);
                 }
                 dGen.MaxPlayers = " +server.maxplayers " + this.D_MaxPlayerBox.Text;
@@ -494,7 +494,7 @@ namespace WindowsRustServerCreator
             if(dGenRead?.Pflag != 1)
             {
                 MessageBox.Show("DEFAULT GEN用に作られたプリセットではありません。", "エラー", MessageBoxButtons.OK,
-                    MessageBoxIcon.Hand);
+                    MessageBoxIcon.Error);
 
                 return false;
             }
