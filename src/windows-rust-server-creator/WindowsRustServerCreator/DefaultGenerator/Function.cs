@@ -179,7 +179,7 @@ namespace WindowsRustServerCreator
             }
         }
 
-        private void DefaultGenUserControl_Load_1(object sender, EventArgs e)
+        private void DefaultGenUserControl_Load(object sender, EventArgs e)
         {
             this.D_Levelcombo.SelectedIndex = 0;
             this.D_RconWebCombo.SelectedIndex = 0;
@@ -233,8 +233,7 @@ namespace WindowsRustServerCreator
 
         private void D_Execute_Click(object sender, EventArgs e)
         {
-            var validation = this.D_Generate(false, out string path);
-            if (!validation)
+            if (!this.D_Generate(false, out string path))
             {
                 return;
             }
@@ -247,10 +246,7 @@ namespace WindowsRustServerCreator
             path = string.Empty;
 
             //入力チェック
-            (bool, DGenerate) tuple = this.DcheckParam();
-
-            bool flag = tuple.Item1;
-            DGenerate dGen = tuple.Item2;
+            (bool flag, DGenerate dGen) = this.DcheckParam();
 
             if (!flag)
             {
@@ -1199,7 +1195,7 @@ namespace WindowsRustServerCreator
             this.Controls.Add(this.D_HeaderSelector);
             this.Name = "DefaultGenUserControl";
             this.Size = new System.Drawing.Size(766, 419);
-            this.Load += new System.EventHandler(this.DefaultGenUserControl_Load_1);
+            this.Load += new System.EventHandler(this.DefaultGenUserControl_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
