@@ -115,25 +115,25 @@ namespace WindowsRustServerCreator
                 }
                 if(!string.IsNullOrEmpty(data))
                 {
-                    var fGen = JsonConvert.DeserializeObject<DCGenerate>(data);
+                    var dcGenerate = JsonConvert.DeserializeObject<DCGenerate>(data);
 
-                    C_BatNameBox.Text = fGen.cGen.BatName;
-                    C_BatNameCombo.Text = fGen.cGen.BatExtension;
-                    C_SteamCmdBox.Text = fGen.cGen.SteamCmd;
-                    C_ServerDirBox.Text = fGen.cGen.ServerDir;
-                    C_BranchCombo.Text = fGen.cGen.Branch;
-                    C_IdentityBox.Text = fGen.cGen.Identity;
-                    C_NameBox.Text = fGen.cGen.Name;
-                    C_DescriptionBox.Text = fGen.cGen.Description;
-                    C_PortBox.Text = fGen.cGen.Port;
-                    C_RconPortBox.Text = fGen.cGen.RconPort;
-                    C_RconPasswdBox.Text = fGen.cGen.RconPasswd;
-                    C_RconWebCombo.Text = fGen.cGen.RconWeb;
-                    C_UrlBox.Text = fGen.cGen.Url;
-                    C_HeaderBox.Text = fGen.cGen.HeaderImg;
-                    C_MaxPlayerBox.Text = fGen.cGen.MaxPlayers;
-                    C_LevelUrlBox.Text = fGen.cGen.LevelUrl;
-                    C_OthersBox.Text = fGen.cGen.Others;
+                    C_BatNameBox.Text = dcGenerate.cGen.BatName;
+                    C_BatNameCombo.Text = dcGenerate.cGen.BatExtension;
+                    C_SteamCmdBox.Text = dcGenerate.cGen.SteamCmd;
+                    C_ServerDirBox.Text = dcGenerate.cGen.ServerDir;
+                    C_BranchCombo.Text = dcGenerate.cGen.Branch;
+                    C_IdentityBox.Text = dcGenerate.cGen.Identity;
+                    C_NameBox.Text = dcGenerate.cGen.Name;
+                    C_DescriptionBox.Text = dcGenerate.cGen.Description;
+                    C_PortBox.Text = dcGenerate.cGen.Port;
+                    C_RconPortBox.Text = dcGenerate.cGen.RconPort;
+                    C_RconPasswdBox.Text = dcGenerate.cGen.RconPasswd;
+                    C_RconWebCombo.Text = dcGenerate.cGen.RconWeb;
+                    C_UrlBox.Text = dcGenerate.cGen.Url;
+                    C_HeaderBox.Text = dcGenerate.cGen.HeaderImg;
+                    C_MaxPlayerBox.Text = dcGenerate.cGen.MaxPlayers;
+                    C_LevelUrlBox.Text = dcGenerate.cGen.LevelUrl;
+                    C_OthersBox.Text = dcGenerate.cGen.Others;
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace WindowsRustServerCreator
         {
             path = string.Empty;
 
-            var res = DcheckParam();
+            var res = CcheckParam();
             if(!res.isPass)
                 return false;
             var cGen = res.cGen;
@@ -203,7 +203,7 @@ namespace WindowsRustServerCreator
             return true;
         }
 
-        (bool isPass, CGenerate cGen) DcheckParam()
+        (bool isPass, CGenerate cGen) CcheckParam()
         {
             CGenerate cGen = new CGenerate();
 
@@ -309,7 +309,7 @@ namespace WindowsRustServerCreator
             /*
              * this:Rcon Password
              */
-            cGen.RconPasswd = string.IsNullOrEmpty(C_RconPasswdBox.Text) ? " +rcon.password \"" + Util.StringUtil.RandomString(10) + "\"" : " +rcon.password \"" + C_RconPasswdBox.Text + "\"";
+            cGen.RconPasswd = string.IsNullOrEmpty(C_RconPasswdBox.Text) ? " +rcon.password \"" + StringUtil.RandomString(10) + "\"" : " +rcon.password \"" + C_RconPasswdBox.Text + "\"";
 
             /*
              * this:Rcon Web
